@@ -30,6 +30,7 @@ public class GameUiManager : MonoBehaviour {
 		{
 			Application.LoadLevel(Application.loadedLevel);
 			PausePanel.SetActive(false);
+			Time.timeScale = 1;
 			if(Heyzap.HZIncentivizedAd.IsAvailable())
 			{
 				Heyzap.HZIncentivizedAd.Show();
